@@ -47,4 +47,19 @@ namespace WindowsApp2_Change_Image_Resolution.My
             }
         }
     }
+    
+    [global::Microsoft.VisualBasic.CompilerServices.StandardModuleAttribute()]
+    [global::Microsoft.VisualBasic.HideModuleNameAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal static class MySettingsProperty
+    {
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Settings")]
+        internal static MySettings Settings
+        {
+            get
+            {
+                return MySettings.Default;
+            }
+        }
+    }
 }
