@@ -16,22 +16,22 @@ public partial class Form1
         // image width and the second the height.
         length_resol = Conversions.ToLong(TextBox1.Text);
         width_resol = Conversions.ToLong(TextBox2.Text);
-        var fileNm = FileSystem.Dir(directory + @"\*", FileAttribute.Normal);
+        var fileNm = FileSystem.Dir(Path.Combine(directory, "*"), FileAttribute.Normal);
         long temp1 = 1;
         string name = "";
-        Directory.CreateDirectory(directory + @"\temp");
+        Directory.CreateDirectory(Path.Combine(directory, "temp"));
         for (; Operators.CompareString(fileNm, "", false) != 0; fileNm = FileSystem.Dir())
         {
             // Matching is by case-exact substring, so "a.jpg.bak" matches while ".Jpg" does not.
             if (Strings.InStr(fileNm, ".jpg", CompareMethod.Binary) > 0 | Strings.InStr(fileNm, ".JPG", CompareMethod.Binary) > 0 | Strings.InStr(fileNm, ".jpeg", CompareMethod.Binary) > 0 | Strings.InStr(fileNm, ".JPEG", CompareMethod.Binary) > 0)
             {
-                var imagetoresize = Image.FromFile(directory + @"\" + fileNm);
+                var imagetoresize = Image.FromFile(Path.Combine(directory, fileNm));
                 // The checked casts throw OverflowException for values outside the int range.
                 var resized = ResizeImage(imagetoresize, checked(new Size((int)length_resol, (int)width_resol)), CheckBox1.Checked); //OptionMaintainAspectRatio
                 // One counter serves both formats, so outputs are numbered 1, 2, 3 across JPEG and
                 // PNG in listing order.
                 name = Conversions.ToString(temp1) + ".jpeg";
-                resized.Save(directory + @"\temp\" + name, System.Drawing.Imaging.ImageFormat.Jpeg);
+                resized.Save(Path.Combine(directory, "temp", name), System.Drawing.Imaging.ImageFormat.Jpeg);
                 temp1 = checked(temp1 + 1L);
                 name = "";
                 imagetoresize = null;
@@ -39,10 +39,10 @@ public partial class Form1
             }
             if (Strings.InStr(fileNm, ".png", CompareMethod.Binary) > 0 | Strings.InStr(fileNm, ".PNG", CompareMethod.Binary) > 0)
             {
-                var imagetoresize = Image.FromFile(directory + @"\" + fileNm);
+                var imagetoresize = Image.FromFile(Path.Combine(directory, fileNm));
                 var resized = ResizeImage(imagetoresize, checked(new Size((int)length_resol, (int)width_resol)), CheckBox1.Checked); //OptionMaintainAspectRatio
                 name = Conversions.ToString(temp1) + ".png";
-                resized.Save(directory + @"\temp\" + name, System.Drawing.Imaging.ImageFormat.Png);
+                resized.Save(Path.Combine(directory, "temp", name), System.Drawing.Imaging.ImageFormat.Png);
                 temp1 = checked(temp1 + 1L);
                 name = "";
                 imagetoresize = null;
