@@ -18,11 +18,6 @@ namespace WindowsApp2_Change_Image_Resolution.My
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     internal partial class MyComputer : global::Microsoft.VisualBasic.Devices.Computer
     {
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public MyComputer()
-        {
-        }
     }
     
     [global::Microsoft.VisualBasic.CompilerServices.StandardModuleAttribute()]
