@@ -34,8 +34,8 @@ public partial class Form1
                 resized.Save(Path.Combine(directory, "temp", name), System.Drawing.Imaging.ImageFormat.Jpeg);
                 temp1 = checked(temp1 + 1L);
                 name = "";
-                imagetoresize = null;
-                resized = null;
+                imagetoresize.Dispose();
+                resized.Dispose();
             }
             if (Strings.InStr(fileNm, ".png", CompareMethod.Binary) > 0 | Strings.InStr(fileNm, ".PNG", CompareMethod.Binary) > 0)
             {
@@ -45,8 +45,8 @@ public partial class Form1
                 resized.Save(Path.Combine(directory, "temp", name), System.Drawing.Imaging.ImageFormat.Png);
                 temp1 = checked(temp1 + 1L);
                 name = "";
-                imagetoresize = null;
-                resized = null;
+                imagetoresize.Dispose();
+                resized.Dispose();
             }
         }
         Close();

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -91,6 +92,19 @@ public class Form1Tests : IDisposable
         Assert.Equal(new[] { "1", "2" }, names.Select(Path.GetFileNameWithoutExtension));
         Assert.Equal(new Size(100, 75), Output(names.Single(n => n.EndsWith(".png")), ImageFormat.Png));
         Assert.Equal(new Size(50, 100), Output(names.Single(n => n.EndsWith(".jpeg")), ImageFormat.Jpeg));
+    }
+
+    [Fact]
+    public void StartReleasesEveryImageItLoadsAndMakes()
+    {
+        Draw("photo.png", 3000, 3000, ImageFormat.Png);
+        Draw("photo.jpg", 3000, 3000, ImageFormat.Jpeg);
+        var before = Process.GetCurrentProcess().WorkingSet64;
+
+        Click("3000", "3000", false);
+
+        // Each decoded 3000x3000 image holds 36 MB until it is disposed.
+        Assert.True(Process.GetCurrentProcess().WorkingSet64 - before < 20000000);
     }
 
     [Fact]
