@@ -59,8 +59,8 @@ public partial class Form1
         {
             int originalWidth = image.Width;
             int originalHeight = image.Height;
-            float percentWidth = (float)size.Width / (float)originalWidth;
-            float percentHeight = (float)size.Height / (float)originalHeight;
+            float percentWidth = (float)size.Width / originalWidth;
+            float percentHeight = (float)size.Height / originalHeight;
             // The smaller ratio makes both sides fit: 4000x3000 into 800x800 gives 0.2, so
             // 800x600.
             float percent = percentHeight < percentWidth ? percentHeight : percentWidth;
